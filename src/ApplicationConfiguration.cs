@@ -14,6 +14,8 @@ internal static class ApplicationConfiguration
         Application.SetCompatibleTextRenderingDefault(false);
 
         // Optional but recommended for modern high-DPI displays
+#if NET
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }
