@@ -154,8 +154,9 @@ namespace MyInventoryManager
         {
             InitializeComponent();
 
-            // This handler is attached here because InitializeComponent does not wire it.
+            // These handlers are attached here because InitializeComponent does not wire them.
             btnChoosePhoto.Click += btnChoosePhoto_Click;
+            btnRemovePhoto.Click += btnRemovePhoto_Click;
 
             // Add On Enter and On Leave event handlers for text input fields to provide better user experience and visual feedback when users interact with them.
             txtItemName.Enter += TextInput_Enter;

@@ -312,6 +312,7 @@ namespace MyInventoryManager
             txtDescription.Text = _item.Description ?? string.Empty;
             txtAssetTag.Text = _item.AssetTag ?? string.Empty;
             txtTags.Text = _item.Tags ?? string.Empty;
+            txtConditionWhenPurchased.Text = _item.ConditionWhenPurchased ?? string.Empty;
 
             // A null estimate displays as 0 and is saved back as 0; the value must stay within the
             // control's 0 to 1000000 range.
