@@ -72,10 +72,10 @@ public static class RegistrationStorage
         }
 
         bool valid = RegistrationValidator.IsValid(
-            "MIM",
+            RegistrationConfig.ProductId,
             license.RegisteredTo,
             license.RegistrationKey,
-            PublicKeyPem);
+            RegistrationConfig.PublicKeyPem);
 
         return valid;
     }
