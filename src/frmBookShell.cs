@@ -63,7 +63,6 @@ namespace MyInventoryManager
             _next = next;
 
             ClientSize = new Size(pageSize.Width + 24, pageSize.Height + 64 + pnlButtons.Height);
-            Text = page.Text;
 
             btnBookSave.Visible = save != null;
             btnBookCancel.Visible = cancel != null;
