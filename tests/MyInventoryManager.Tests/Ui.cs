@@ -15,18 +15,16 @@ namespace MyInventoryManager.Tests;
 internal static class Ui
 {
     /// <summary>
-    /// Keeps a run that was not given its own XDG_DATA_HOME away from the user's real data.
+    /// Refuses a data folder outside the temporary folder, so a run that was not given its own
+    /// XDG_DATA_HOME never clears the user's real data.
     /// </summary>
-    static Ui()
-    {
-        if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("XDG_DATA_HOME")))
-        {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
-        }
-    }
-
     internal static void ResetData()
     {
+        if (!AppDataPaths.Root.StartsWith(Path.GetTempPath()))
+        {
+            throw new InvalidOperationException("Run the tests with XDG_DATA_HOME pointed at a fresh temporary folder, as the README shows.");
+        }
+
         SqliteConnection.ClearAllPools();
 
         if (Directory.Exists(AppDataPaths.Root))
