@@ -9,7 +9,7 @@ namespace MyInventoryManager.Helpers;
 public static class QueryVocabulary
 {
     /// <summary>
-    /// Matched as substrings of the query; the first one found sets SearchFilter.Manufacturer in
+    /// Matched as whole words of the query; the first one found sets SearchFilter.Manufacturer in
     /// the casing written here.
     /// </summary>
     public static readonly HashSet<string> Manufacturers =
@@ -81,7 +81,7 @@ public static class QueryVocabulary
         };
 
     /// <summary>
-    /// Looked up per whole token, unlike the other lists, so a status word must stand alone in what
+    /// Looked up per single token, unlike the other lists, so a status word must stand alone in what
     /// is left of the query.
     /// </summary>
     public static readonly Dictionary<string, string> Statuses =
@@ -107,7 +107,7 @@ public static class QueryVocabulary
         };
 
     /// <summary>
-    /// Checked before SoldWords because unsold contains sold. The phrase not sold can match because
+    /// Checked before SoldWords because not sold contains sold. The phrase not sold can match because
     /// not is absent from the stop words.
     /// </summary>
     public static readonly HashSet<string> UnsoldWords =
@@ -152,9 +152,9 @@ public static class QueryVocabulary
             ["canada"]     = "Canada",
             ["canadian"]   = "Canada",
             ["usa"]        = "USA",
-            ["u.s.a."]     = "USA",
+            ["u s a"]      = "USA",
             ["us"]         = "USA",
-            ["u.s."]       = "USA",
+            ["u s"]        = "USA",
             ["united states"] = "USA",
         };
 

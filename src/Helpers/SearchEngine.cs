@@ -2,10 +2,12 @@
  * Turns free-form search text into a SearchFilter. PrepareSearchText lowercases the text, turns
  * punctuation other than hyphens into spaces, drops stop words and normalises words.
  * BuildSearchFilter then works through the QueryVocabulary lists in a fixed order, setting a
- * filter field for the first match in each and cutting the matched text out. Whatever survives
- * becomes Keywords. The order matters because later lists only see text left over by earlier ones.
+ * filter field for the first match in each and cutting the matched text out. Entries match whole
+ * words only, so us is not found inside used. Whatever survives becomes Keywords. The order
+ * matters because later lists only see text left over by earlier ones.
  */
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace MyInventoryManager.Helpers;
 
@@ -90,18 +92,13 @@ public static class SearchEngine
 
         foreach (string word in QueryVocabulary.UnsoldWords)
         {
-            if (remaining.Contains(
-                    word,
-                    StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, word))
             {
                 filter.IsSold = false;
 
-                // Replace removes every occurrence, including text inside longer words, and the
-                // break stops after the first list entry that matched.
-                remaining = remaining.Replace(
-                    word,
-                    string.Empty,
-                    StringComparison.OrdinalIgnoreCase);
+                // RemoveWord removes every whole-word occurrence, and the break stops after the
+                // first list entry that matched.
+                remaining = RemoveWord(remaining, word);
 
                 break;
             }
@@ -113,16 +110,11 @@ public static class SearchEngine
         {
             foreach (string word in QueryVocabulary.SoldWords)
             {
-                if (remaining.Contains(
-                        word,
-                        StringComparison.OrdinalIgnoreCase))
+                if (ContainsWord(remaining, word))
                 {
                     filter.IsSold = true;
 
-                    remaining = remaining.Replace(
-                        word,
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    remaining = RemoveWord(remaining, word);
 
                     break;
                 }
@@ -133,14 +125,14 @@ public static class SearchEngine
         foreach (string method in QueryVocabulary.ShippingMethods
             .OrderByDescending(m => m.Length))
         {
-            if (remaining.Contains(method, StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, method))
             {
                 filter.ShippingMethod = method;
-                remaining = remaining.Replace(method, string.Empty, StringComparison.OrdinalIgnoreCase);
+                remaining = RemoveWord(remaining, method);
                 // Remove trailing prepositions like "by", "shipping", "shipped"
                 foreach (string prep in new[] { "shipping", "shipped", "ship", "ships", "by" })
                 {
-                    remaining = remaining.Replace(prep, string.Empty, StringComparison.OrdinalIgnoreCase);
+                    remaining = RemoveWord(remaining, prep);
                 }
                 break;
             }
@@ -149,10 +141,10 @@ public static class SearchEngine
         // Buyer location (Canada, USA)
         foreach (var kvp in QueryVocabulary.BuyerLocations)
         {
-            if (remaining.Contains(kvp.Key, StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, kvp.Key))
             {
                 filter.BuyerLocation = kvp.Value;
-                remaining = remaining.Replace(kvp.Key, string.Empty, StringComparison.OrdinalIgnoreCase);
+                remaining = RemoveWord(remaining, kvp.Key);
                 break;
             }
         }
@@ -160,10 +152,10 @@ public static class SearchEngine
         // Buyer detection (finds known buyer names)
         foreach (string buyer in QueryVocabulary.Buyers)
         {
-            if (remaining.Contains(buyer, StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, buyer))
             {
                 filter.Buyer = buyer;
-                remaining = remaining.Replace(buyer, string.Empty, StringComparison.OrdinalIgnoreCase);
+                remaining = RemoveWord(remaining, buyer);
                 break;
             }
         }
@@ -171,44 +163,32 @@ public static class SearchEngine
         // Vendor
         foreach (string vendor in QueryVocabulary.Vendors)
         {
-            if (remaining.Contains(vendor,
-                    StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, vendor))
             {
                 filter.Vendor = vendor;
 
                 remaining =
-                    remaining.Replace(
-                        vendor,
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    RemoveWord(remaining, vendor);
 
                 remaining =
-                    remaining.Replace(
-                        "from",
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    RemoveWord(remaining, "from");
 
                 break;
             }
         }
 
-        // Purchase words are removed without setting any field. Longest go first so purchased is
-        // removed whole, instead of leaving a stray d once purchase is cut out.
+        // Purchase words are removed without setting any field.
         foreach (string word in QueryVocabulary.PurchaseWords
             .OrderByDescending(w => w.Length))
         {
-            remaining = remaining.Replace(
-                word,
-                string.Empty,
-                StringComparison.OrdinalIgnoreCase);
+            remaining = RemoveWord(remaining, word);
         }
 
         // Categories
         foreach (var category in QueryVocabulary.Categories
             .OrderByDescending(entry => entry.Key.Length))
         {
-            if (remaining.Contains(category.Key,
-                    StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, category.Key))
             {
                 // Radio and radios set the partial-match field to Radio rather than an exact
                 // category, while rig or transceiver set Amateur Radio Equipment exactly.
@@ -225,10 +205,7 @@ public static class SearchEngine
                 }
 
                 remaining =
-                    remaining.Replace(
-                        category.Key,
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    RemoveWord(remaining, category.Key);
 
                 break;
             }
@@ -237,17 +214,12 @@ public static class SearchEngine
         // Manufacturers
         foreach (string manufacturer in QueryVocabulary.Manufacturers)
         {
-            if (remaining.Contains(
-                    manufacturer,
-                    StringComparison.OrdinalIgnoreCase))
+            if (ContainsWord(remaining, manufacturer))
             {
                 filter.Manufacturer = manufacturer;
 
                 remaining =
-                    remaining.Replace(
-                        manufacturer,
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    RemoveWord(remaining, manufacturer);
 
                 break;
             }
@@ -266,10 +238,7 @@ public static class SearchEngine
                 filter.Status = status;
 
                 remaining =
-                    remaining.Replace(
-                        token,
-                        string.Empty,
-                        StringComparison.OrdinalIgnoreCase);
+                    RemoveWord(remaining, token);
 
                 break;
             }
@@ -281,5 +250,26 @@ public static class SearchEngine
         filter.Keywords = remaining.Trim();
 
         return filter;
+    }
+
+    /// <summary>
+    /// True when word stands in text between spaces or at its ends, ignoring case.
+    /// </summary>
+    private static bool ContainsWord(string text, string word)
+    {
+        return Regex.IsMatch(text, WholeWordPattern(word), RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+    }
+
+    /// <summary>
+    /// Cuts every whole-word occurrence of word out of text, leaving longer words that hold it.
+    /// </summary>
+    private static string RemoveWord(string text, string word)
+    {
+        return Regex.Replace(text, WholeWordPattern(word), string.Empty, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+    }
+
+    private static string WholeWordPattern(string word)
+    {
+        return $@"(?<!\S){Regex.Escape(word)}(?!\S)";
     }
 }

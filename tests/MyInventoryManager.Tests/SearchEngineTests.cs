@@ -29,6 +29,10 @@ public class SearchEngineTests
         SearchFilter canadaPost = SearchEngine.BuildSearchFilter("shipped canada post to usa");
         Assert.Equal("Canada Post", canadaPost.ShippingMethod);
         Assert.Equal("USA", canadaPost.BuyerLocation);
+
+        SearchFilter used = SearchEngine.BuildSearchFilter("used business radio");
+        Assert.Null(used.BuyerLocation);
+        Assert.Equal("used business", used.Keywords);
     }
 
     [Fact]
