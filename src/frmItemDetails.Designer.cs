@@ -179,7 +179,7 @@ namespace MyInventoryManager
             pnlPage3.Controls.Add(grpDocumentationSoftware);
             pnlPage3.Controls.Add(grpMaintenance);
             pnlPage3.Controls.Add(grpSaleInformation);
-            pnlPage3.Location = new Point(0, 0);
+            pnlPage3.Location = new Point(0, 189);
             pnlPage3.Name = "pnlPage3";
             pnlPage3.Size = new Size(681, 369);
             pnlPage3.TabIndex = 10;
@@ -943,9 +943,9 @@ namespace MyInventoryManager
             grpOwnershipLending.Controls.Add(label27);
             grpOwnershipLending.Controls.Add(lblOwnerValue);
             grpOwnershipLending.Controls.Add(label26);
-            grpOwnershipLending.Location = new Point(0, 232);
+            grpOwnershipLending.Location = new Point(0, 250);
             grpOwnershipLending.Name = "grpOwnershipLending";
-            grpOwnershipLending.Size = new Size(681, 125);
+            grpOwnershipLending.Size = new Size(681, 110);
             grpOwnershipLending.TabIndex = 2;
             grpOwnershipLending.TabStop = false;
             grpOwnershipLending.Text = "Ownership / Lending";
@@ -1057,7 +1057,7 @@ namespace MyInventoryManager
             grpPhysicalLocation.Controls.Add(label20);
             grpPhysicalLocation.Location = new Point(0, 128);
             grpPhysicalLocation.Name = "grpPhysicalLocation";
-            grpPhysicalLocation.Size = new Size(681, 98);
+            grpPhysicalLocation.Size = new Size(681, 118);
             grpPhysicalLocation.TabIndex = 1;
             grpPhysicalLocation.TabStop = false;
             grpPhysicalLocation.Text = "Physical Location";

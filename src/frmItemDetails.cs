@@ -418,7 +418,7 @@ private void ShowDetailsPage(int pageNumber)
             pnlPage3.Visible = (_currentPage == 3);
 
             // BringToFront settles the stacking order because the pages overlap: at their designer
-            // positions (page 1 at y 186, page 2 at 189, page 3 at 0) and in booklet mode at one
+            // positions (page 1 at y 186, pages 2 and 3 at 189) and in booklet mode at one
             // shared origin.
             if (_currentPage == 1)
                 pnlPage1.BringToFront();

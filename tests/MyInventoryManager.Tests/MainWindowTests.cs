@@ -134,18 +134,23 @@ public class MainWindowTests
     [Fact]
     public void DetailsShowTheFullStoredItemOnThreePages()
     {
-        Store(new InventoryItem { ItemName = "Rigol DS1054Z", Manufacturer = "Rigol", InvoiceNumber = "INV-9" });
+        Store(new InventoryItem { ItemName = "Rigol DS1054Z", Manufacturer = "Rigol", InvoiceNumber = "INV-9", Bin = "B-4" });
         using frmMain main = Ui.StartMainWindow();
         string invoice = "";
         List<bool> previousEnabled = new List<bool>();
         List<bool> nextEnabled = new List<bool>();
         bool onPage3 = false;
+        string bin = "";
+        bool binInsideItsGroup = false;
 
         Search(main, "rigol");
         Select(main, "Rigol DS1054Z");
         Ui.When<frmBookShell>(shell =>
         {
             invoice = Ui.Find<Label>(shell, "lblPurchaseOrderNumberValue").Text;
+            Label binLabel = Ui.Find<Label>(shell, "lblBinValue");
+            bin = binLabel.Text;
+            binInsideItsGroup = binLabel.Bottom <= binLabel.Parent!.ClientSize.Height;
             for (int move = 0; move < 3; move++)
             {
                 previousEnabled.Add(Ui.Find<Button>(shell, "btnBookPrevious").Enabled);
@@ -158,6 +163,8 @@ public class MainWindowTests
         Ui.Click(main, "btnItemDetails");
 
         Assert.Equal("INV-9", invoice);
+        Assert.Equal("B-4", bin);
+        Assert.True(binInsideItsGroup);
         Assert.Equal(new[] { false, true, true }, previousEnabled);
         Assert.Equal(new[] { true, true, false }, nextEnabled);
         Assert.True(onPage3);
