@@ -177,6 +177,11 @@ namespace MyInventoryManager
         {
             txtItemName.Text = _item.ItemName ?? string.Empty;
 
+            // A stored category that is no longer in the list is added to it, so the DropDownList
+            // can select it and saving keeps it.
+            if (!string.IsNullOrEmpty(_item.Category) && cboCategory.FindStringExact(_item.Category) < 0)
+                cboCategory.Items.Add(_item.Category);
+
             cboCategory.Text = _item.Category ?? string.Empty;
 
             txtManufacturer.Text = _item.Manufacturer ?? string.Empty;

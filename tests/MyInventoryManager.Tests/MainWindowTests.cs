@@ -103,6 +103,7 @@ public class MainWindowTests
             new InventoryItem
             {
                 ItemName = "Icom IC-7300",
+                Category = "Laptop",
                 Model = "IC-7300",
                 PartNumber = "PN-7",
                 ConditionWhenPurchased = "Used, boxed"
@@ -126,6 +127,7 @@ public class MainWindowTests
         Assert.Equal("IC-7300MK2", edited.Model);
         Assert.Equal("PN-7", edited.PartNumber);
         Assert.Equal("Used, boxed", edited.ConditionWhenPurchased);
+        Assert.Equal("Laptop", edited.Category);
         Assert.Equal("MIM-000001", edited.AssetNumber);
         Assert.Null(edited.PhotoPath);
         Assert.Equal("IC-7300MK2", Ui.Find<ListView>(main, "lvItems").Items[0].SubItems[4].Text);
