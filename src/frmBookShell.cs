@@ -67,7 +67,8 @@ namespace MyInventoryManager
             btnBookSave.Visible = save != null;
             btnBookCancel.Visible = cancel != null;
             btnBookClose.Visible = close != null;
-            btnBookSave.Click += (_, _) => save?.Invoke();
+            // A refused save can move the hosted form back to page 1.
+            btnBookSave.Click += (_, _) => { save?.Invoke(); UpdateNavigation(); };
             btnBookCancel.Click += (_, _) => cancel?.Invoke();
             btnBookClose.Click += (_, _) => close?.Invoke();
 

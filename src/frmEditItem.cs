@@ -672,6 +672,7 @@ namespace MyInventoryManager
                 {
                     MessageBox.Show("Please enter an item name.", "Missing Item Name", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     ShowPage(1);
+                    UpdateBookPageIndicator();
                     txtItemName.Focus();
                     return;
                 }
