@@ -299,10 +299,12 @@ namespace MyInventoryManager
         /// <summary>
         /// The item name is the only required field. Any exception from building, saving or copying
         /// the photo shows its message and leaves the dialog open. If the failure comes after
-        /// AddItem, that row is already stored, and pressing Save again calls AddItem again.
+        /// AddItem, that row is deleted again, so pressing Save again stores the item once.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            InventoryItem? item = null;
+
             try
             {
                 // Validate required fields
@@ -318,7 +320,7 @@ namespace MyInventoryManager
                 }
 
                 // Build the inventory item
-                var item = BuildInventoryItem();
+                item = BuildInventoryItem();
 
                 // Save to database
                 var dbManager = new DatabaseManager();
@@ -355,6 +357,9 @@ namespace MyInventoryManager
             }
             catch (Exception ex)
             {
+                if (item != null && item.Id > 0)
+                    new DatabaseManager().DeleteItem(item.Id);
+
                 MessageBox.Show(
                     "Unable to save the inventory item.\n\n" + ex.Message,
                     "Save Error",
