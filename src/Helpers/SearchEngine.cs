@@ -178,8 +178,7 @@ public static class SearchEngine
         }
 
         // Purchase words are removed without setting any field.
-        foreach (string word in QueryVocabulary.PurchaseWords
-            .OrderByDescending(w => w.Length))
+        foreach (string word in QueryVocabulary.PurchaseWords)
         {
             remaining = RemoveWord(remaining, word);
         }
