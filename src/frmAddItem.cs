@@ -118,15 +118,15 @@ namespace MyInventoryManager
         {
             // All three page panels are 801x597 in the designer, so the first panel's size stands
             // for all of them. Resizing one page alone would break the centring.
-            int pageWidth = pnlTestPage1.Width;
-            int pageHeight = pnlTestPage1.Height;
+            int pageWidth = pnlPage1.Width;
+            int pageHeight = pnlPage1.Height;
             // The Math.Max floors keep a small margin when the client area is smaller than the
             // page, where the centred offset would be tiny or negative.
             int left = Math.Max(12, (ClientSize.Width - pageWidth) / 2);
             int top = Math.Max(10, (ClientSize.Height - pageHeight) / 2);
 
-            pnlTestPage1.Location = new System.Drawing.Point(left, top);
-            pnlTestPage2.Location = new System.Drawing.Point(left, top);
+            pnlPage1.Location = new System.Drawing.Point(left, top);
+            pnlPage2.Location = new System.Drawing.Point(left, top);
             pnlPage3.Location = new System.Drawing.Point(left, top);
 
             if (_bookPageIndicator != null)
@@ -433,8 +433,8 @@ namespace MyInventoryManager
         private void ShowPage(int page) //Method to toggle visibility
         {
             _currentPage = page;
-            pnlTestPage1.Visible = page == 1;
-            pnlTestPage2.Visible = page == 2;
+            pnlPage1.Visible = page == 1;
+            pnlPage2.Visible = page == 2;
             pnlPage3.Visible = page == 3;
             if (page == 1)
                 Text = "Add Inventory Item - Item Details";
@@ -491,7 +491,7 @@ namespace MyInventoryManager
             txtManufacturer = new TextBox();
             cboCategory = new ComboBox();
             txtItemName = new TextBox();
-            pnlTestPage1 = new Panel();
+            pnlPage1 = new Panel();
             grpCategoryDetails = new GroupBox();
             label9 = new Label();
             label8 = new Label();
@@ -520,7 +520,7 @@ namespace MyInventoryManager
             lblManufacturer = new Label();
             lblCategory = new Label();
             lblItemName = new Label();
-            pnlTestPage2 = new Panel();
+            pnlPage2 = new Panel();
             grpPhysicalLocation = new GroupBox();
             txtBin = new TextBox();
             txtDrawer = new TextBox();
@@ -603,10 +603,10 @@ namespace MyInventoryManager
             btnNextPage = new Button();
             ((System.ComponentModel.ISupportInitialize)nudPurchasePrice).BeginInit();
             ((System.ComponentModel.ISupportInitialize)nudQuantity).BeginInit();
-            pnlTestPage1.SuspendLayout();
+            pnlPage1.SuspendLayout();
             grpCategoryDetails.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)picItemPhoto).BeginInit();
-            pnlTestPage2.SuspendLayout();
+            pnlPage2.SuspendLayout();
             grpPhysicalLocation.SuspendLayout();
             grpAdditional.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)nudCurrentEstimatedValue).BeginInit();
@@ -758,43 +758,43 @@ namespace MyInventoryManager
             txtItemName.TabIndex = 63;
             toolTip1.SetToolTip(txtItemName, "Enter a descriptive name for this inventory item.\"");
             // 
-            // pnlTestPage1
+            // pnlPage1
             // 
-            pnlTestPage1.BackColor = Color.FromArgb(232, 216, 188);
-            pnlTestPage1.Controls.Add(grpCategoryDetails);
-            pnlTestPage1.Controls.Add(txtInvoiceNumber);
-            pnlTestPage1.Controls.Add(cboCondition);
-            pnlTestPage1.Controls.Add(dtpWarrantyExpiry);
-            pnlTestPage1.Controls.Add(lblWarrantyExpiry);
-            pnlTestPage1.Controls.Add(txtVendor);
-            pnlTestPage1.Controls.Add(label5);
-            pnlTestPage1.Controls.Add(label4);
-            pnlTestPage1.Controls.Add(label3);
-            pnlTestPage1.Controls.Add(btnRemovePhoto);
-            pnlTestPage1.Controls.Add(picItemPhoto);
-            pnlTestPage1.Controls.Add(btnChoosePhoto);
-            pnlTestPage1.Controls.Add(txtLocation);
-            pnlTestPage1.Controls.Add(label2);
-            pnlTestPage1.Controls.Add(dtpPurchaseDate);
-            pnlTestPage1.Controls.Add(label1);
-            pnlTestPage1.Controls.Add(nudPurchasePrice);
-            pnlTestPage1.Controls.Add(lblPurchasePrice);
-            pnlTestPage1.Controls.Add(nudQuantity);
-            pnlTestPage1.Controls.Add(lblQuantity);
-            pnlTestPage1.Controls.Add(txtSerialNumber);
-            pnlTestPage1.Controls.Add(lblSerialNumber);
-            pnlTestPage1.Controls.Add(lblModel);
-            pnlTestPage1.Controls.Add(txtModel);
-            pnlTestPage1.Controls.Add(txtManufacturer);
-            pnlTestPage1.Controls.Add(lblManufacturer);
-            pnlTestPage1.Controls.Add(cboCategory);
-            pnlTestPage1.Controls.Add(lblCategory);
-            pnlTestPage1.Controls.Add(txtItemName);
-            pnlTestPage1.Controls.Add(lblItemName);
-            pnlTestPage1.Location = new Point(2, 5);
-            pnlTestPage1.Name = "pnlTestPage1";
-            pnlTestPage1.Size = new Size(801, 597);
-            pnlTestPage1.TabIndex = 62;
+            pnlPage1.BackColor = Color.FromArgb(232, 216, 188);
+            pnlPage1.Controls.Add(grpCategoryDetails);
+            pnlPage1.Controls.Add(txtInvoiceNumber);
+            pnlPage1.Controls.Add(cboCondition);
+            pnlPage1.Controls.Add(dtpWarrantyExpiry);
+            pnlPage1.Controls.Add(lblWarrantyExpiry);
+            pnlPage1.Controls.Add(txtVendor);
+            pnlPage1.Controls.Add(label5);
+            pnlPage1.Controls.Add(label4);
+            pnlPage1.Controls.Add(label3);
+            pnlPage1.Controls.Add(btnRemovePhoto);
+            pnlPage1.Controls.Add(picItemPhoto);
+            pnlPage1.Controls.Add(btnChoosePhoto);
+            pnlPage1.Controls.Add(txtLocation);
+            pnlPage1.Controls.Add(label2);
+            pnlPage1.Controls.Add(dtpPurchaseDate);
+            pnlPage1.Controls.Add(label1);
+            pnlPage1.Controls.Add(nudPurchasePrice);
+            pnlPage1.Controls.Add(lblPurchasePrice);
+            pnlPage1.Controls.Add(nudQuantity);
+            pnlPage1.Controls.Add(lblQuantity);
+            pnlPage1.Controls.Add(txtSerialNumber);
+            pnlPage1.Controls.Add(lblSerialNumber);
+            pnlPage1.Controls.Add(lblModel);
+            pnlPage1.Controls.Add(txtModel);
+            pnlPage1.Controls.Add(txtManufacturer);
+            pnlPage1.Controls.Add(lblManufacturer);
+            pnlPage1.Controls.Add(cboCategory);
+            pnlPage1.Controls.Add(lblCategory);
+            pnlPage1.Controls.Add(txtItemName);
+            pnlPage1.Controls.Add(lblItemName);
+            pnlPage1.Location = new Point(2, 5);
+            pnlPage1.Name = "pnlPage1";
+            pnlPage1.Size = new Size(801, 597);
+            pnlPage1.TabIndex = 62;
             // 
             // grpCategoryDetails
             // 
@@ -1061,16 +1061,16 @@ namespace MyInventoryManager
             lblItemName.TabIndex = 61;
             lblItemName.Text = "Item Name:";
             // 
-            // pnlTestPage2
+            // pnlPage2
             // 
-            pnlTestPage2.BackColor = Color.FromArgb(232, 216, 188);
-            pnlTestPage2.Controls.Add(grpPhysicalLocation);
-            pnlTestPage2.Controls.Add(grpAdditional);
-            pnlTestPage2.Controls.Add(grpOwnershipLending);
-            pnlTestPage2.Location = new Point(2, 5);
-            pnlTestPage2.Name = "pnlTestPage2";
-            pnlTestPage2.Size = new Size(801, 597);
-            pnlTestPage2.TabIndex = 63;
+            pnlPage2.BackColor = Color.FromArgb(232, 216, 188);
+            pnlPage2.Controls.Add(grpPhysicalLocation);
+            pnlPage2.Controls.Add(grpAdditional);
+            pnlPage2.Controls.Add(grpOwnershipLending);
+            pnlPage2.Location = new Point(2, 5);
+            pnlPage2.Name = "pnlPage2";
+            pnlPage2.Size = new Size(801, 597);
+            pnlPage2.TabIndex = 63;
             // 
             // grpPhysicalLocation
             // 
@@ -1855,9 +1855,9 @@ namespace MyInventoryManager
             BackColor = Color.White;
             CancelButton = btnCancel;
             ClientSize = new Size(809, 671);
-            Controls.Add(pnlTestPage2);
+            Controls.Add(pnlPage2);
             Controls.Add(pnlPage3);
-            Controls.Add(pnlTestPage1);
+            Controls.Add(pnlPage1);
             Controls.Add(btnNextPage);
             Controls.Add(btnPreviousPage);
             Controls.Add(btnCancel);
@@ -1872,12 +1872,12 @@ namespace MyInventoryManager
             Text = "Add Inventory Item";
             ((System.ComponentModel.ISupportInitialize)nudPurchasePrice).EndInit();
             ((System.ComponentModel.ISupportInitialize)nudQuantity).EndInit();
-            pnlTestPage1.ResumeLayout(false);
-            pnlTestPage1.PerformLayout();
+            pnlPage1.ResumeLayout(false);
+            pnlPage1.PerformLayout();
             grpCategoryDetails.ResumeLayout(false);
             grpCategoryDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)picItemPhoto).EndInit();
-            pnlTestPage2.ResumeLayout(false);
+            pnlPage2.ResumeLayout(false);
             grpPhysicalLocation.ResumeLayout(false);
             grpPhysicalLocation.PerformLayout();
             grpAdditional.ResumeLayout(false);
@@ -1907,7 +1907,7 @@ namespace MyInventoryManager
         private Button btnCancel;
         private ToolTip toolTip1;
         private Label lblBuildingValue;
-        private Panel pnlTestPage1;
+        private Panel pnlPage1;
         private GroupBox grpCategoryDetails;
         private Label label9;
         private Label label8;
@@ -1946,7 +1946,7 @@ namespace MyInventoryManager
         private Label lblCategory;
         private TextBox txtItemName;
         private Label lblItemName;
-        private Panel pnlTestPage2;
+        private Panel pnlPage2;
         private GroupBox grpPhysicalLocation;
         private TextBox txtBin;
         private TextBox txtDrawer;

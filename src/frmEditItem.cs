@@ -103,13 +103,13 @@ namespace MyInventoryManager
             // All three panels share one size and location, and only ShowPage's visibility decides
             // which one shows. Example with the designer's 809x671 client area and 801x597 panels:
             // x = max(12, 4) = 12 and y = max(10, 37) = 37.
-            int panelW = pnlTestPage1.Width;
-            int panelH = pnlTestPage1.Height;
+            int panelW = pnlPage1.Width;
+            int panelH = pnlPage1.Height;
             int x = Math.Max(12, (ClientSize.Width  - panelW) / 2);
             int y = Math.Max(10, (ClientSize.Height - panelH) / 2);
-            pnlTestPage1.Location = new System.Drawing.Point(x, y);
-            pnlTestPage2.Location = new System.Drawing.Point(x, y);
-            pnlPage3.Location     = new System.Drawing.Point(x, y);
+            pnlPage1.Location = new System.Drawing.Point(x, y);
+            pnlPage2.Location = new System.Drawing.Point(x, y);
+            pnlPage3.Location = new System.Drawing.Point(x, y);
 
             if (_bookPageIndicator != null)
             {
@@ -248,8 +248,8 @@ namespace MyInventoryManager
         {
             _currentPage = page;
 
-            pnlTestPage1.Visible = page == 1;
-            pnlTestPage2.Visible = page == 2;
+            pnlPage1.Visible = page == 1;
+            pnlPage2.Visible = page == 2;
             pnlPage3.Visible = page == 3;
 
             btnPreviousPage.Enabled = page > 1;
@@ -868,7 +868,7 @@ namespace MyInventoryManager
         private GroupBox grpCategoryDetails = null!;
         private TextBox txtOutputPower = null!;
         private Label label3 = null!;
-        private Panel pnlTestPage1 = null!;
+        private Panel pnlPage1 = null!;
         private DateTimePicker dtpWarrantyExpiry = null!;
         private ToolTip toolTip1 = null!;
         private Button btnRemovePhoto = null!;
@@ -905,7 +905,7 @@ namespace MyInventoryManager
         private TextBox txtCabinet = null!;
         private TextBox txtRoom = null!;
         private TextBox txtBuilding = null!;
-        private Panel pnlTestPage2 = null!;
+        private Panel pnlPage2 = null!;
         private Label label11 = null!;
         private Label label10 = null!;
         private TextBox txtBuyerLocation = null!;
@@ -1018,7 +1018,7 @@ namespace MyInventoryManager
             grpCategoryDetails = new GroupBox();
             txtOutputPower = new TextBox();
             label3 = new Label();
-            pnlTestPage1 = new Panel();
+            pnlPage1 = new Panel();
             dtpWarrantyExpiry = new DateTimePicker();
             btnRemovePhoto = new Button();
             picItemPhoto = new PictureBox();
@@ -1055,7 +1055,7 @@ namespace MyInventoryManager
             txtCabinet = new TextBox();
             txtRoom = new TextBox();
             txtBuilding = new TextBox();
-            pnlTestPage2 = new Panel();
+            pnlPage2 = new Panel();
             grpSaleInformation.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)nudSellingFees).BeginInit();
             ((System.ComponentModel.ISupportInitialize)nudShippingCost).BeginInit();
@@ -1067,12 +1067,12 @@ namespace MyInventoryManager
             grpDocumentationSoftware.SuspendLayout();
             grpOwnershipLending.SuspendLayout();
             grpCategoryDetails.SuspendLayout();
-            pnlTestPage1.SuspendLayout();
+            pnlPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)picItemPhoto).BeginInit();
             ((System.ComponentModel.ISupportInitialize)nudPurchasePrice).BeginInit();
             ((System.ComponentModel.ISupportInitialize)nudQuantity).BeginInit();
             grpPhysicalLocation.SuspendLayout();
-            pnlTestPage2.SuspendLayout();
+            pnlPage2.SuspendLayout();
             SuspendLayout();
             // 
             // txtServiceNotes
@@ -1904,43 +1904,43 @@ namespace MyInventoryManager
             label3.TabIndex = 82;
             label3.Text = "Condition:";
             // 
-            // pnlTestPage1
+            // pnlPage1
             // 
-            pnlTestPage1.BackColor = SystemColors.ControlLight;
-            pnlTestPage1.Controls.Add(grpCategoryDetails);
-            pnlTestPage1.Controls.Add(txtInvoiceNumber);
-            pnlTestPage1.Controls.Add(cboCondition);
-            pnlTestPage1.Controls.Add(dtpWarrantyExpiry);
-            pnlTestPage1.Controls.Add(lblWarrantyExpiry);
-            pnlTestPage1.Controls.Add(txtVendor);
-            pnlTestPage1.Controls.Add(label5);
-            pnlTestPage1.Controls.Add(label4);
-            pnlTestPage1.Controls.Add(label3);
-            pnlTestPage1.Controls.Add(btnRemovePhoto);
-            pnlTestPage1.Controls.Add(picItemPhoto);
-            pnlTestPage1.Controls.Add(btnChoosePhoto);
-            pnlTestPage1.Controls.Add(txtLocation);
-            pnlTestPage1.Controls.Add(label2);
-            pnlTestPage1.Controls.Add(dtpPurchaseDate);
-            pnlTestPage1.Controls.Add(label1);
-            pnlTestPage1.Controls.Add(nudPurchasePrice);
-            pnlTestPage1.Controls.Add(lblPurchasePrice);
-            pnlTestPage1.Controls.Add(nudQuantity);
-            pnlTestPage1.Controls.Add(lblQuantity);
-            pnlTestPage1.Controls.Add(txtSerialNumber);
-            pnlTestPage1.Controls.Add(lblSerialNumber);
-            pnlTestPage1.Controls.Add(lblModel);
-            pnlTestPage1.Controls.Add(txtModel);
-            pnlTestPage1.Controls.Add(txtManufacturer);
-            pnlTestPage1.Controls.Add(lblManufacturer);
-            pnlTestPage1.Controls.Add(cboCategory);
-            pnlTestPage1.Controls.Add(lblCategory);
-            pnlTestPage1.Controls.Add(txtItemName);
-            pnlTestPage1.Controls.Add(lblItemName);
-            pnlTestPage1.Location = new Point(5, 11);
-            pnlTestPage1.Name = "pnlTestPage1";
-            pnlTestPage1.Size = new Size(801, 597);
-            pnlTestPage1.TabIndex = 69;
+            pnlPage1.BackColor = SystemColors.ControlLight;
+            pnlPage1.Controls.Add(grpCategoryDetails);
+            pnlPage1.Controls.Add(txtInvoiceNumber);
+            pnlPage1.Controls.Add(cboCondition);
+            pnlPage1.Controls.Add(dtpWarrantyExpiry);
+            pnlPage1.Controls.Add(lblWarrantyExpiry);
+            pnlPage1.Controls.Add(txtVendor);
+            pnlPage1.Controls.Add(label5);
+            pnlPage1.Controls.Add(label4);
+            pnlPage1.Controls.Add(label3);
+            pnlPage1.Controls.Add(btnRemovePhoto);
+            pnlPage1.Controls.Add(picItemPhoto);
+            pnlPage1.Controls.Add(btnChoosePhoto);
+            pnlPage1.Controls.Add(txtLocation);
+            pnlPage1.Controls.Add(label2);
+            pnlPage1.Controls.Add(dtpPurchaseDate);
+            pnlPage1.Controls.Add(label1);
+            pnlPage1.Controls.Add(nudPurchasePrice);
+            pnlPage1.Controls.Add(lblPurchasePrice);
+            pnlPage1.Controls.Add(nudQuantity);
+            pnlPage1.Controls.Add(lblQuantity);
+            pnlPage1.Controls.Add(txtSerialNumber);
+            pnlPage1.Controls.Add(lblSerialNumber);
+            pnlPage1.Controls.Add(lblModel);
+            pnlPage1.Controls.Add(txtModel);
+            pnlPage1.Controls.Add(txtManufacturer);
+            pnlPage1.Controls.Add(lblManufacturer);
+            pnlPage1.Controls.Add(cboCategory);
+            pnlPage1.Controls.Add(lblCategory);
+            pnlPage1.Controls.Add(txtItemName);
+            pnlPage1.Controls.Add(lblItemName);
+            pnlPage1.Location = new Point(5, 11);
+            pnlPage1.Name = "pnlPage1";
+            pnlPage1.Size = new Size(801, 597);
+            pnlPage1.TabIndex = 69;
             // 
             // dtpWarrantyExpiry
             // 
@@ -2311,16 +2311,16 @@ namespace MyInventoryManager
             txtBuilding.Size = new Size(189, 23);
             txtBuilding.TabIndex = 12;
             // 
-            // pnlTestPage2
+            // pnlPage2
             // 
-            pnlTestPage2.BackColor = SystemColors.ControlLight;
-            pnlTestPage2.Controls.Add(grpPhysicalLocation);
-            pnlTestPage2.Controls.Add(grpAdditional);
-            pnlTestPage2.Controls.Add(grpOwnershipLending);
-            pnlTestPage2.Location = new Point(5, 11);
-            pnlTestPage2.Name = "pnlTestPage2";
-            pnlTestPage2.Size = new Size(801, 597);
-            pnlTestPage2.TabIndex = 70;
+            pnlPage2.BackColor = SystemColors.ControlLight;
+            pnlPage2.Controls.Add(grpPhysicalLocation);
+            pnlPage2.Controls.Add(grpAdditional);
+            pnlPage2.Controls.Add(grpOwnershipLending);
+            pnlPage2.Location = new Point(5, 11);
+            pnlPage2.Name = "pnlPage2";
+            pnlPage2.Size = new Size(801, 597);
+            pnlPage2.TabIndex = 70;
             // 
             // frmEditItem
             // 
@@ -2328,8 +2328,8 @@ namespace MyInventoryManager
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = SystemColors.ControlLight;
             ClientSize = new Size(809, 671);
-            Controls.Add(pnlTestPage1);
-            Controls.Add(pnlTestPage2);
+            Controls.Add(pnlPage1);
+            Controls.Add(pnlPage2);
             Controls.Add(pnlPage3);
             Controls.Add(btnPreviousPage);
             Controls.Add(btnNextPage);
@@ -2360,14 +2360,14 @@ namespace MyInventoryManager
             grpOwnershipLending.PerformLayout();
             grpCategoryDetails.ResumeLayout(false);
             grpCategoryDetails.PerformLayout();
-            pnlTestPage1.ResumeLayout(false);
-            pnlTestPage1.PerformLayout();
+            pnlPage1.ResumeLayout(false);
+            pnlPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)picItemPhoto).EndInit();
             ((System.ComponentModel.ISupportInitialize)nudPurchasePrice).EndInit();
             ((System.ComponentModel.ISupportInitialize)nudQuantity).EndInit();
             grpPhysicalLocation.ResumeLayout(false);
             grpPhysicalLocation.PerformLayout();
-            pnlTestPage2.ResumeLayout(false);
+            pnlPage2.ResumeLayout(false);
             ResumeLayout(false);
         }
     }
