@@ -174,8 +174,8 @@ namespace MyInventoryManager
             txtLocation.Enter += TextInput_Enter;
             txtLocation.Leave += TextInput_Leave;
 
-            txtNotesExtended.Enter += TextInput_Enter;
-            txtNotesExtended.Leave += TextInput_Leave;
+            txtNotes.Enter += TextInput_Enter;
+            txtNotes.Leave += TextInput_Leave;
 
             // Picking a purchase date ticks the picker's checkbox, so BuildInventoryItem stores
             // the date instead of null. The other date pickers need their checkbox ticked by hand.
@@ -288,7 +288,7 @@ namespace MyInventoryManager
                 InstalledSoftware = txtInstalledSoftware.Text.Trim(),
                 ProgrammingCable = txtProgrammingCable.Text.Trim(),
                 Accessories = txtAccessories.Text.Trim(),
-                Notes = txtNotesExtended.Text.Trim(),
+                Notes = txtNotes.Text.Trim(),
                 Status = "Owned",
                 DateAdded = DateTime.Now
             };
@@ -583,7 +583,7 @@ namespace MyInventoryManager
             label33 = new Label();
             label31 = new Label();
             grpDocumentationSoftware = new GroupBox();
-            txtNotesExtended = new TextBox();
+            txtNotes = new TextBox();
             txtAccessories = new TextBox();
             txtProgrammingCable = new TextBox();
             txtInstalledSoftware = new TextBox();
@@ -1665,7 +1665,7 @@ namespace MyInventoryManager
             // grpDocumentationSoftware
             // 
             grpDocumentationSoftware.BackColor = Color.White;
-            grpDocumentationSoftware.Controls.Add(txtNotesExtended);
+            grpDocumentationSoftware.Controls.Add(txtNotes);
             grpDocumentationSoftware.Controls.Add(txtAccessories);
             grpDocumentationSoftware.Controls.Add(txtProgrammingCable);
             grpDocumentationSoftware.Controls.Add(txtInstalledSoftware);
@@ -1688,14 +1688,14 @@ namespace MyInventoryManager
             grpDocumentationSoftware.TabStop = false;
             grpDocumentationSoftware.Text = " Documentation / Software";
             // 
-            // txtNotesExtended
+            // txtNotes
             // 
-            txtNotesExtended.Location = new Point(70, 212);
-            txtNotesExtended.Multiline = true;
-            txtNotesExtended.Name = "txtNotesExtended";
-            txtNotesExtended.ScrollBars = ScrollBars.Vertical;
-            txtNotesExtended.Size = new Size(552, 51);
-            txtNotesExtended.TabIndex = 23;
+            txtNotes.Location = new Point(70, 212);
+            txtNotes.Multiline = true;
+            txtNotes.Name = "txtNotes";
+            txtNotes.ScrollBars = ScrollBars.Vertical;
+            txtNotes.Size = new Size(552, 51);
+            txtNotes.TabIndex = 23;
             // 
             // txtAccessories
             // 
@@ -2005,7 +2005,7 @@ namespace MyInventoryManager
         private Label label33;
         private Label label31;
         private GroupBox grpDocumentationSoftware;
-        private TextBox txtNotesExtended;
+        private TextBox txtNotes;
         private TextBox txtAccessories;
         private TextBox txtProgrammingCable;
         private TextBox txtInstalledSoftware;

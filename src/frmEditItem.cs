@@ -431,8 +431,7 @@ namespace MyInventoryManager
         }
 
         /// <summary>
-        /// Fills the Documentation / Software group on page 3; the item's Notes value goes into
-        /// txtNotesExtended.
+        /// Fills the Documentation / Software group on page 3, the item's Notes included.
         /// </summary>
         private void LoadDocumentationSoftware()
         {
@@ -457,7 +456,7 @@ namespace MyInventoryManager
             txtAccessories.Text =
                 _item.Accessories ?? string.Empty;
 
-            txtNotesExtended.Text =
+            txtNotes.Text =
                 _item.Notes ?? string.Empty;
         }
 
@@ -653,7 +652,7 @@ namespace MyInventoryManager
                 txtAccessories.Text.Trim();
 
             _item.Notes =
-                txtNotesExtended.Text.Trim();
+                txtNotes.Text.Trim();
 
             // Local time from DateTime.Now; the stamp is set whenever this method runs, even if no
             // field changed.
@@ -830,7 +829,7 @@ namespace MyInventoryManager
         private Panel pnlPage3 = null!;
         private GroupBox grpMaintenance = null!;
         private GroupBox grpDocumentationSoftware = null!;
-        private TextBox txtNotesExtended = null!;
+        private TextBox txtNotes = null!;
         private TextBox txtAccessories = null!;
         private TextBox txtProgrammingCable = null!;
         private TextBox txtInstalledSoftware = null!;
@@ -980,7 +979,7 @@ namespace MyInventoryManager
             pnlPage3 = new Panel();
             grpMaintenance = new GroupBox();
             grpDocumentationSoftware = new GroupBox();
-            txtNotesExtended = new TextBox();
+            txtNotes = new TextBox();
             txtAccessories = new TextBox();
             txtProgrammingCable = new TextBox();
             txtInstalledSoftware = new TextBox();
@@ -1531,7 +1530,7 @@ namespace MyInventoryManager
             // grpDocumentationSoftware
             // 
             grpDocumentationSoftware.BackColor = Color.White;
-            grpDocumentationSoftware.Controls.Add(txtNotesExtended);
+            grpDocumentationSoftware.Controls.Add(txtNotes);
             grpDocumentationSoftware.Controls.Add(txtAccessories);
             grpDocumentationSoftware.Controls.Add(txtProgrammingCable);
             grpDocumentationSoftware.Controls.Add(txtInstalledSoftware);
@@ -1554,15 +1553,15 @@ namespace MyInventoryManager
             grpDocumentationSoftware.TabStop = false;
             grpDocumentationSoftware.Text = " Documentation / Software";
             // 
-            // txtNotesExtended
+            // txtNotes
             // 
-            txtNotesExtended.ForeColor = Color.Blue;
-            txtNotesExtended.Location = new Point(70, 212);
-            txtNotesExtended.Multiline = true;
-            txtNotesExtended.Name = "txtNotesExtended";
-            txtNotesExtended.ScrollBars = ScrollBars.Vertical;
-            txtNotesExtended.Size = new Size(552, 51);
-            txtNotesExtended.TabIndex = 23;
+            txtNotes.ForeColor = Color.Blue;
+            txtNotes.Location = new Point(70, 212);
+            txtNotes.Multiline = true;
+            txtNotes.Name = "txtNotes";
+            txtNotes.ScrollBars = ScrollBars.Vertical;
+            txtNotes.Size = new Size(552, 51);
+            txtNotes.TabIndex = 23;
             // 
             // txtAccessories
             // 
