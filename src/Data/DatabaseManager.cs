@@ -1374,7 +1374,7 @@ WHERE Id = @Id;";
         /// </summary>
         public List<InventoryItem> GetAllItems()
         {
-            List<InventoryItem> Items =
+            List<InventoryItem> items =
                 new List<InventoryItem>();
 
             string connectionString =
@@ -1835,14 +1835,14 @@ ORDER BY ItemName;";
                         };
 
                         // Rows are appended in reader order, so the list keeps the SQL sort order.
-                        Items.Add(item);
+                        items.Add(item);
                     }
                 }
             }
 
             // The list is fully built before the connection closes, so callers get plain objects
             // with no open reader behind them.
-            return Items;
+            return items;
         }
 
         /// <summary>
@@ -1853,7 +1853,7 @@ ORDER BY ItemName;";
         /// </summary>
         public List<InventoryItem> SearchItems(string searchText)
         {
-            List<InventoryItem> Items =
+            List<InventoryItem> items =
                 new List<InventoryItem>();
 
             string connectionString =
@@ -1954,19 +1954,19 @@ ORDER BY ItemName;";
                             };
 
                             // Appends each partial item, keeping the ORDER BY ItemName order.
-                            Items.Add(item);
+                            items.Add(item);
                         }
                     }
                 }
             }
 
             // Every item in this list has only the nine selected columns filled in.
-            return Items;
+            return items;
         }
 
         public List<InventoryItem> SearchItems(SearchFilter filter)
         {
-            List<InventoryItem> Items =
+            List<InventoryItem> items =
                 new List<InventoryItem>();
 
             string connectionString =
@@ -2295,14 +2295,14 @@ ORDER BY ItemName;";
                             };
 
                             // Each filtered item is appended in ItemName order.
-                            Items.Add(item);
+                            items.Add(item);
                         }
                     }
                 }
             }
 
                 // Only the 21 selected columns are filled in on these items.
-                return Items;
+                return items;
         }
 
         /// <summary>
